@@ -12,7 +12,7 @@ namespace FinalTreeGrid
             routes.MapRoute(
                 name: "Default",
                 url: "{controller}/{action}/{id}",
-                defaults: new { controller = "TreeGrid", action = "AspMvcHelper", id = UrlParameter.Optional, }
+                defaults: new { controller = "TreeGrid", action = "aspnet-mvc-helper", id = UrlParameter.Optional, }
             );
         }
     }

@@ -1,0 +1,1 @@
+<%@ Application Inherits="FinalTreeGrid.MvcApplication" Language="C#" %>
