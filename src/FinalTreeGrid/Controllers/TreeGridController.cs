@@ -17,7 +17,7 @@ namespace FinalTreeGrid.Controllers
         public ActionResult AspMvcHelper(FileExplorer f)
 
         {
-            List<FileExplorer> ng = new List<FileExplorer>()
+            List<FileExplorer> files = new List<FileExplorer>()
             {
                 new FileExplorer()
                 {
@@ -226,7 +226,7 @@ namespace FinalTreeGrid.Controllers
                     },
                 },
             };
-            return View("aspnet-mvc-helper", ng.AsQueryable());
+            return View("aspnet-mvc-helper", files.AsQueryable());
         }
     }
 }
